@@ -1,0 +1,11 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Entity
+{
+    public class Buyer
+    { 
+        public Buyer()
+        {
+        }
+    }
+}

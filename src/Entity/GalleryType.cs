@@ -1,0 +1,15 @@
+using System;
+
+namespace Entity
+{
+    public class GalleryType
+    {
+        public Nullable<int> galleryTypeID { get; set; }
+        public string title { get; set; }
+        public string description { get; set; }
+        public Nullable<bool> isActive { get; set; }
+        public Nullable<bool> isDeleted { get; set; }
+        public Nullable<DateTime> dateCreated { get; set; }
+        public Nullable<DateTime> dateModified { get; set; }
+    }
+}

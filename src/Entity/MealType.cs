@@ -1,0 +1,13 @@
+using System;
+namespace Entity
+{
+    public class MealType
+    {
+        public Nullable<int> mealTypeID { get; set; }
+        public string name { get; set; }
+        public Nullable<bool> isActive { get; set; }
+        public Nullable<bool> isDeleted { get; set; }
+        public Nullable<DateTime> dateCreated { get; set; }
+        public Nullable<DateTime> dateModified { get; set; }
+    }
+}

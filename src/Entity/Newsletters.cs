@@ -1,0 +1,16 @@
+using System;
+namespace Entity
+{
+    public class Newsletters
+    {
+        public Nullable<int> newletterID { get; set; }
+        public string title { get; set; }
+        public string description { get; set; }
+        public string photo { get; set; }
+        public Nullable<DateTime> datePublished { get; set; }
+        public Nullable<bool> isActive { get; set; }
+        public Nullable<bool> isDeleted { get; set; }
+        public Nullable<DateTime> dateCreated { get; set; }
+        public Nullable<DateTime> dateModified { get; set; }
+    }
+}
