@@ -288,7 +288,7 @@ namespace Entity
         [JsonIgnore]
         public bool? isDeleted { get; set; }
         [JsonIgnore]
-        public float DOBTicks { get; set; }
+        public long DOBTicks { get; set; }
         [JsonIgnore]
         public DateTime? dateCreated { get; set; }
         [JsonIgnore]
@@ -357,7 +357,7 @@ namespace Entity
         [JsonIgnore]
         public bool? isDeleted { get; set; }
         [JsonIgnore]
-        public float DOBTicks { get; set; }
+        public long DOBTicks { get; set; }
         [JsonIgnore]
         public DateTime? dateCreated { get; set; }
         [JsonIgnore]

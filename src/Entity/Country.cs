@@ -19,7 +19,7 @@ namespace Entity
         public Nullable<bool> isHalal { get; set; }
         public Nullable<DateTime> dateCreated { get; set; }
         public Nullable<DateTime> dateActivated { get; set; }
-        public float dateActivatedTicks { get; set; }
+        public long dateActivatedTicks { get; set; }
         public Nullable<DateTime> dateModified { get; set; }
     }
 }

@@ -19,7 +19,7 @@ namespace Entity
         public Nullable<DateTime> dateCreated { get; set; }
         public Nullable<DateTime> dateModified { get; set; }
 
-        public float dateCreatedTicks { get; set; }
+        public long dateCreatedTicks { get; set; }
 
         #endregion
     }

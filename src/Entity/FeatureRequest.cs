@@ -26,8 +26,8 @@ namespace Entity
         public Nullable<DateTime> dateCreated { get; set; }
         public Nullable<DateTime> dateModified { get; set; }
 
-        public float dateToTicks { get; set; }
-        public float dateFromTicks { get; set; }
+        public long dateToTicks { get; set; }
+        public long dateFromTicks { get; set; }
         public int TotalRecords { get; set; }
         public string amountPayed { get; set; }
     }

@@ -8,7 +8,7 @@ public Nullable<int> timelineID { get; set; }
 		public Nullable<int> profileID { get; set; }
 		public Nullable<bool> isActive { get; set; }
 		public Nullable<bool> isDeleted { get; set; }
-		public float dateCreatedTicks { get; set; }
+		public long dateCreatedTicks { get; set; }
 		public Nullable<DateTime> dateCreated { get; set; }
 		public Nullable<DateTime> dateModified { get; set; }
         public int TotalRecords { get; set; }

@@ -17,9 +17,9 @@ namespace Entity
         public int orderNumber { get; set; }
         public Nullable<Int32> buyerProfileID { get; set; }
         public Nullable<DateTime> deliveryDate { get; set; }
-        public Nullable<float> deliveryDateTicks { get; set; }
+        public Nullable<Int64> deliveryDateTicks { get; set; }
         public Nullable<System.DateTime> orderDate { get; set; }
-        public Nullable<float> orderDateTicks { get; set; }
+        public Nullable<Int64> orderDateTicks { get; set; }
         public string deliveryAddress { get; set; }
         public Nullable<int> quantity { get; set; }
         public Nullable<int> ratingID { get; set; }

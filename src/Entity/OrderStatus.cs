@@ -11,7 +11,7 @@ namespace Entity
         public Nullable<Boolean> isActive { get; set; }
         public Nullable<Boolean> isDeleted { get; set; }
         public Nullable<DateTime> dateCreated { get; set; }
-        public float dateCreatedTicks { get; set; }
+        public Int64 dateCreatedTicks { get; set; }
         public Nullable<DateTime> dateModified { get; set; }
     }
 }

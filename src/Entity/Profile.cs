@@ -24,8 +24,8 @@ namespace Entity
         public int maritalStatusID { get; set; }
         public string maritalStatus { get; set; }
         public Nullable<DateTime> DOB { get; set; }
-        public float DOBTicks { get; set; }
-        public float dateCreatedTicks { get; set; }
+        public Int64 DOBTicks { get; set; }
+        public Int64 dateCreatedTicks { get; set; }
         public Nullable<System.DateTime> dateModified { get; set; }
         public Nullable<System.DateTime> dateCreated { get; set; }
         public bool isActive { get; set; }
@@ -95,7 +95,7 @@ namespace Entity
 
     public class ForgotPasswordHistory
     {
-        List<ForgotPassword> forgotPasswordHistory { get; set; }
+        public List<ForgotPassword> forgotPasswordHistory { get; set; }
     }
 
 }

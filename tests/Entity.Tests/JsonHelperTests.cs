@@ -15,8 +15,9 @@ namespace Entity.Tests
                 orderID = 7,
                 totalPrice = "450",
                 deliveryDate = new DateTime(2026, 12, 24, 18, 30, 0),
+                deliveryDateTicks = new DateTime(2026, 12, 24, 18, 30, 0).Ticks,
                 Items = new List<OrderItem> { new OrderItem { mealID = 3, title = "Biryani", quantity = 2, addOns = new List<AddOnsOptions> { new AddOnsOptions() } } },
-                StatusHistory = new List<OrderStatus> { new OrderStatus { orderStatusID = 1, status = "Placed" } }
+                StatusHistory = new List<OrderStatus> { new OrderStatus { orderStatusID = 1, status = "Placed", dateCreatedTicks = new DateTime(2026, 12, 11, 9, 5, 0).Ticks } }
             };
 
             var back = JsonHelper.ToClass<Order>(JsonHelper.FromClass(order));
@@ -25,10 +26,30 @@ namespace Entity.Tests
             Assert.Equal("450", back.totalPrice);
             Assert.Equal(order.deliveryDate, back.deliveryDate);
             Assert.Equal(order.PickUpDate, back.PickUpDate);
+            Assert.Equal(order.deliveryDate, new DateTime((long)back.deliveryDateTicks));
             Assert.Equal("Biryani", back.Items[0].title);
             Assert.Equal(2, back.Items[0].quantity);
             Assert.Single(back.Items[0].addOns);
             Assert.Equal("Placed", back.StatusHistory[0].status);
+            Assert.Equal(new DateTime(2026, 12, 11, 9, 5, 0), new DateTime((long)back.StatusHistory[0].dateCreatedTicks));
+        }
+
+        [Fact]
+        public void Profile_keeps_its_timestamps_and_password_resets_through_json()
+        {
+            var profile = new Profile
+            {
+                DOBTicks = new DateTime(1990, 5, 1).Ticks,
+                dateCreatedTicks = new DateTime(2026, 12, 11, 9, 5, 0).Ticks,
+                ForgortPasswordHistory = new ForgotPasswordHistory { forgotPasswordHistory = new List<ForgotPassword> { new ForgotPassword { claimKey = "k1" } } }
+            };
+
+            var back = JsonHelper.ToClass<Profile>(JsonHelper.FromClass(profile));
+
+            Assert.Equal(new DateTime(1990, 5, 1), new DateTime((long)back.DOBTicks));
+            Assert.Equal(new DateTime(2026, 12, 11, 9, 5, 0), new DateTime((long)back.dateCreatedTicks));
+            Assert.Equal("k1", back.ForgortPasswordHistory.forgotPasswordHistory[0].claimKey);
+            Assert.Equal(12, JsonHelper.ToClass<LogforgotPassword>(JsonHelper.FromClass(new LogforgotPassword { profileID = 12 })).profileID);
         }
 
         [Fact]
@@ -36,8 +57,9 @@ namespace Entity.Tests
         {
             Assert.Equal("", JsonHelper.FromClass<Order>(null));
             Assert.Equal("", JsonHelper.FromClass<Order>(null, true));
-            Assert.Equal("{}", JsonHelper.FromClass(new ForgotPasswordHistory()));
-            Assert.Equal("null", JsonHelper.FromClass(new ForgotPasswordHistory(), true));
+            var ignoreNulls = new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore };
+            Assert.Equal("{}", JsonHelper.FromClass(new ForgotPasswordHistory(), false, ignoreNulls));
+            Assert.Equal("null", JsonHelper.FromClass(new ForgotPasswordHistory(), true, ignoreNulls));
             Assert.Null(JsonHelper.ToClass<Order>(" "));
             Assert.Null(JsonHelper.ToClass<Order>(null));
         }
