@@ -31,7 +31,7 @@ namespace Entity.Tests
             Assert.Equal(2, back.Items[0].quantity);
             Assert.Single(back.Items[0].addOns);
             Assert.Equal("Placed", back.StatusHistory[0].status);
-            Assert.Equal(new DateTime(2026, 12, 11, 9, 5, 0), new DateTime((long)back.StatusHistory[0].dateCreatedTicks));
+            Assert.Equal(new DateTime(2026, 12, 11, 9, 5, 0), new DateTime(back.StatusHistory[0].dateCreatedTicks));
         }
 
         [Fact]
@@ -46,8 +46,8 @@ namespace Entity.Tests
 
             var back = JsonHelper.ToClass<Profile>(JsonHelper.FromClass(profile));
 
-            Assert.Equal(new DateTime(1990, 5, 1), new DateTime((long)back.DOBTicks));
-            Assert.Equal(new DateTime(2026, 12, 11, 9, 5, 0), new DateTime((long)back.dateCreatedTicks));
+            Assert.Equal(new DateTime(1990, 5, 1), new DateTime(back.DOBTicks));
+            Assert.Equal(new DateTime(2026, 12, 11, 9, 5, 0), new DateTime(back.dateCreatedTicks));
             Assert.Equal("k1", back.ForgortPasswordHistory.forgotPasswordHistory[0].claimKey);
             Assert.Equal(12, JsonHelper.ToClass<LogforgotPassword>(JsonHelper.FromClass(new LogforgotPassword { profileID = 12 })).profileID);
         }
