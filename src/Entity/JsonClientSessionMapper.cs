@@ -14,7 +14,7 @@ namespace Entity
 
         public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
         {
-            Client temp = null;
+            Client client = null;
 
             if (reader.TokenType == JsonToken.StartObject)
             {
@@ -34,25 +34,23 @@ namespace Entity
                         {
                             case "rootNode":
 
-                                var y = prop.Values().Select(v => v).ToList();
+                                var values = prop.Values().ToList();
 
-                                var node = JsonHelper.ToClass<Entity.Client>(y[0].ToString());
-                                temp = node;
+                                client = JsonHelper.ToClass<Client>(values[0].ToString());
 
                                 break;
                             default:
-                                temp = null;
+                                client = null;
                                 break;
                         }
                     }
                 }
             }
 
-            var theObj = new ClientObject()
+            return new ClientObject()
             {
-                node = temp
+                node = client
             };
-            return theObj;
         }
 
         public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)

@@ -42,7 +42,7 @@ namespace Entity
 
         public override object ReadJson(JsonReader reader, System.Type objectType, object existingValue, JsonSerializer serializer)
         {
-            User map = null;
+            User user = null;
 
             if (reader.TokenType == JsonToken.StartObject)
             {
@@ -53,23 +53,22 @@ namespace Entity
                     foreach (JToken item in obj.Children())
                     {
                         
-                        JProperty token = (JProperty)item;
-                        switch (token.Name)
+                        JProperty prop = (JProperty)item;
+                        switch (prop.Name)
                         {
                             case "rootNode":
-                                var values = token.Values().Select(v => v).ToList();
-                                map = JsonHelper.ToClass<User>(values[0].ToString(), null);
+                                var values = prop.Values().ToList();
+                                user = JsonHelper.ToClass<User>(values[0].ToString());
                                 break;
                             default:
-                                map = null;
+                                user = null;
                                 break;
                         }
                     }
                 }
             }
 
-            object session = new SessionObject() { node = map};
-            return session;
+            return new SessionObject() { node = user };
         }
 
         public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
